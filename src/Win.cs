@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class Win : MonoBehaviour {
+	public GameObject WinSprite;
+	public GameObject Retry;
+	
+	void OnTriggerEnter2D (Collider2D other)
+	{
+		if(other.gameObject.tag=="Player"){
+			// Both objects must be assigned in the Inspector.
+			WinSprite.SetActive(true);
+			
+			Retry.SetActive(true);
+		}
+		
+		// Runs for any collider entering, not only the player, so any trigger stops the camera.
+		GameObject.FindGameObjectWithTag("MainCamera").SendMessage("Stop");
+	}
+}
