@@ -1,7 +1,8 @@
 // Unity's part for one scene.
 using UnityEngine;
 
-new GameObject { tag = "MainCamera" };
+GameObject camera = new() { tag = "MainCamera" };
+camera.AddComponent<CameraMove>();
 GameObject spinner = new();
 spinner.AddComponent<Spinner>();
 GameObject winSprite = new(), retry = new();
@@ -15,7 +16,8 @@ Time.deltaTime = 1;
 string[] tags = { "Ball", "Player" };
 for (int frame = 0; frame < 3; frame++) {
 	spinner.SendMessage("Update");
-	Console.WriteLine($"spinner z {spinner.transform.eulerAngles.z}, WinSprite {winSprite.activeSelf}, Retry {retry.activeSelf}");
+	camera.SendMessage("Update");
+	Console.WriteLine($"camera x {camera.transform.position.x}, spinner z {spinner.transform.eulerAngles.z}, WinSprite {winSprite.activeSelf}, Retry {retry.activeSelf}");
 	if (frame < 2) win.gameObject.SendMessage("OnTriggerEnter2D", new GameObject { tag = tags[frame] }.AddComponent<Collider2D>());
 }
 retry.SendMessage("RepetLevel");

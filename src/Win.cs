@@ -11,9 +11,7 @@ public class Win : MonoBehaviour {
 			WinSprite.SetActive(true);
 			
 			Retry.SetActive(true);
+			GameObject.FindGameObjectWithTag("MainCamera").SendMessage("Stop");
 		}
-		
-		// Runs for any collider entering, not only the player, so any trigger stops the camera.
-		GameObject.FindGameObjectWithTag("MainCamera").SendMessage("Stop");
 	}
 }

@@ -5,6 +5,7 @@ namespace UnityEngine;
 public struct Vector3 {
 	public float x, y, z;
 	public static Vector3 forward => new() { z = 1 };
+	public static Vector3 right => new() { x = 1 };
 	public static Vector3 operator +(Vector3 a, Vector3 b) => new() { x = a.x + b.x, y = a.y + b.y, z = a.z + b.z };
 	public static Vector3 operator *(Vector3 a, float d) => new() { x = a.x * d, y = a.y * d, z = a.z * d };
 }
@@ -16,7 +17,7 @@ public static class Application {
 }
 
 public class Transform {
-	public Vector3 eulerAngles;
+	public Vector3 eulerAngles, position;
 	public void Rotate(Vector3 eulers) => eulerAngles += eulers;
 }
 
